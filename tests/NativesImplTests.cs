@@ -66,27 +66,28 @@ namespace Tests
         public void StringsArriveAsNullTerminatedUtf8()
         {
             const string Name = "Zoë 🚗";
+            var expected = Utf8WithTerminator(Name);
             byte[] seen = null;
             Game.Register(0x57005C18827F3A28, slots =>
             {
-                seen = Bytes(slots[0], Encoding.UTF8.GetByteCount(Name) + 1);
+                seen = Bytes(slots[0], expected.Length);
                 slots[0] = 3;
             });
             ulong bufferSize = 0;
             Game.Register(0xDCD51DD8F87AEC5C, slots =>
             {
-                seen = Bytes(slots[0], Encoding.UTF8.GetByteCount(Name) + 1);
+                seen = Bytes(slots[0], expected.Length);
                 *(ulong*)slots[1] = 0xABCD;
                 bufferSize = slots[2];
             });
 
             Assert.Equal(3UL, NativesImpl.ulong_0x57005C18827F3A28(Name));
-            Assert.Equal(Utf8WithTerminator(Name), seen);
+            Assert.Equal(expected, seen);
 
             seen = null;
             ulong networkHandle = 0;
             NativesImpl.void_0xDCD51DD8F87AEC5C(Name, ref networkHandle, 13);
-            Assert.Equal(Utf8WithTerminator(Name), seen);
+            Assert.Equal(expected, seen);
             Assert.Equal((0xABCDUL, 13UL), (networkHandle, bufferSize));
         }
 

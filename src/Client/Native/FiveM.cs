@@ -93,12 +93,19 @@ namespace CitizenFX.FiveM.Native
         internal static ulong Natives_0x599E4FA1F87EB5FF() => Invoke(0x599E4FA1F87EB5FF)[0];
         internal static ulong Natives_0xE30CF56F1EFA5F43(ulong rangeStart, ulong rangeEnd) => Invoke(0xE30CF56F1EFA5F43, rangeStart, rangeEnd)[0];
         internal static ulong Natives_0xEA560AC9EEB1E19B() => Invoke(0xEA560AC9EEB1E19B)[0];
+
         internal static void Natives_0x371EA43692861CF1(ulong randomInt, ref Vector3 coordinates, ulong* heading)
         {
-            var slots = ToSlots(coordinates);
-            fixed (ulong* p = slots) Invoke(0x371EA43692861CF1, randomInt, (ulong)p, (ulong)heading);
-            coordinates = ToVector3(slots);
+            var slots_coordinates = ToSlots(coordinates);
+
+            fixed (ulong* ptr_coordinates = slots_coordinates)
+            {
+                Invoke(0x371EA43692861CF1, randomInt, (ulong)ptr_coordinates, (ulong)heading);
+            }
+
+            coordinates = ToVector3(slots_coordinates);
         }
+
         internal static ulong Natives_0x6C34F1208B8923FD(ulong p0) => Invoke(0x6C34F1208B8923FD, p0)[0];
         internal static ulong Natives_0x593570C289A77688() => Invoke(0x593570C289A77688)[0];
         internal static ulong Natives_0x91B87C55093DE351() => Invoke(0x91B87C55093DE351)[0];
@@ -144,14 +151,21 @@ namespace CitizenFX.FiveM.Native
         internal static ulong Natives_0x9AC9CCBFA8C29795(ulong player) => Invoke(0x9AC9CCBFA8C29795, player)[0];
         internal static ulong Natives_0x5D10B3795F3FC886() => Invoke(0x5D10B3795F3FC886)[0];
         internal static ulong Natives_0xA699957E60D80214(ulong index) => Invoke(0xA699957E60D80214, index)[0];
+
         internal static ulong Natives_0xC22912B1D85F26B1(ulong privilege, ulong* banType, ref Vector3 timeData)
         {
-            var slots = ToSlots(timeData);
+            var slots_timeData = ToSlots(timeData);
             ulong result;
-            fixed (ulong* p = slots) result = Invoke(0xC22912B1D85F26B1, privilege, (ulong)banType, (ulong)p)[0];
-            timeData = ToVector3(slots);
+
+            fixed (ulong* ptr_timeData = slots_timeData)
+            {
+                result = Invoke(0xC22912B1D85F26B1, privilege, (ulong)banType, (ulong)ptr_timeData)[0];
+            }
+
+            timeData = ToVector3(slots_timeData);
             return result;
         }
+
         internal static ulong Natives_0x67A5589628E0CFF6() => Invoke(0x67A5589628E0CFF6)[0];
         internal static ulong Natives_0x76BF03FADBF154F5() => Invoke(0x76BF03FADBF154F5)[0];
         internal static ulong Natives_0x3F9990BF5F22759C(ulong* networkHandle) => Invoke(0x3F9990BF5F22759C, (ulong)networkHandle)[0];
