@@ -14,7 +14,7 @@ namespace Example
             var friends = new[] { "Ana", "Zoë" };
             var friendNames = Array.ConvertAll(friends, Marshal.StringToCoTaskMemUTF8);
             Game.Register(0xE11EBBB2A783FE8B, slots => slots[0] = (ulong)friendNames[slots[0]]);
-            Game.Register(0x57005C18827F3A28, slots => slots[0] = (ulong)Array.IndexOf(friends, Marshal.PtrToStringUTF8((IntPtr)(long)slots[0])));
+            Game.Register(0x57005C18827F3A28, slots => slots[0] = (ulong)Array.IndexOf(friends, Marshal.PtrToStringUTF8((IntPtr)slots[0])));
             Game.Register(0x6D03BFBD643B2A02, slots =>
             {
                 *(ulong*)slots[0] = 21;
@@ -26,7 +26,7 @@ namespace Example
                 var position = new[] { 123.5f, -842.25f, 30.75f };
                 for (var i = 0; i < 3; i++)
                 {
-                    slots[i] = (uint)BitConverter.SingleToInt32Bits(position[i]);
+                    slots[i] = BitConverter.SingleToUInt32Bits(position[i]);
                 }
             });
             var random = new Random(7);

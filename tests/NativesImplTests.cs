@@ -15,9 +15,9 @@ namespace Tests
 
         private static byte[] Utf8WithTerminator(string text) => Encoding.UTF8.GetBytes(text + "\0");
 
-        private static ulong Bits(float value) => (uint)BitConverter.SingleToInt32Bits(value);
+        private static ulong Bits(float value) => BitConverter.SingleToUInt32Bits(value);
 
-        private static float Single(ulong slot) => BitConverter.Int32BitsToSingle((int)(uint)slot);
+        private static float Single(ulong slot) => BitConverter.UInt32BitsToSingle((uint)slot);
 
         [Fact]
         public void PlainValuesReachTheGameInOrderAndItsValueComesBack()
